@@ -18,7 +18,7 @@ namespace AxDataClntLib {
       this.parent = parent;
     }
 
-    public virtual void BeginTransfer(uint lLength) {
+    public virtual void BeginTransfer(ulong lLength) {
       _DDataClntEvents_BeginTransferEvent e =
 	new _DDataClntEvents_BeginTransferEvent(lLength);
       // The sender is the parent control, not this sink, so host handlers see the control that

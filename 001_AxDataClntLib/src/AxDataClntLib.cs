@@ -7,8 +7,8 @@ namespace AxDataClntLib
 	/// </summary>
 	public class _DDataClntEvents_BeginTransferEvent
 	{
-		public uint lLength;
-		public _DDataClntEvents_BeginTransferEvent(uint lLength)
+		public ulong lLength;
+		public _DDataClntEvents_BeginTransferEvent(ulong lLength)
 		{
 			this.lLength = lLength;
 		}

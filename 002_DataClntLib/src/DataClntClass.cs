@@ -617,5 +617,45 @@ namespace DataClntLib
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		[DispId(85)]
 		public virtual extern bool CompressAll([MarshalAs(UnmanagedType.BStr)] string strExtensions);
+		
+		/// <summary>
+		///This is a warper of the event DataClntLib._DDataClntEvents.BeginTransfer which is defined in the com library DataClnt on Type Library.
+		///</summary>
+		public virtual extern event _DDataClntEvents_BeginTransferEventHandler BeginTransfer;
+		
+		/// <summary>
+		///This is a warper of the event DataClntLib._DDataClntEvents.ProgressTransfer which is defined in the com library DataClnt on Type Library.
+		///</summary>
+		public virtual extern event _DDataClntEvents_ProgressTransferEventHandler ProgressTransfer;
+		
+		/// <summary>
+		///This is a warper of the event DataClntLib._DDataClntEvents.EndTransfer which is defined in the com library DataClnt on Type Library.
+		///</summary>
+		public virtual extern event _DDataClntEvents_EndTransferEventHandler EndTransfer;
+		
+		/// <summary>
+		///This is a warper of the event DataClntLib._DDataClntEvents.Stdout which is defined in the com library DataClnt on Type Library.
+		///</summary>
+		public virtual extern event _DDataClntEvents_StdoutEventHandler Stdout;
+		
+		/// <summary>
+		///This is a warper of the event DataClntLib._DDataClntEvents.Stderr which is defined in the com library DataClnt on Type Library.
+		///</summary>
+		public virtual extern event _DDataClntEvents_StderrEventHandler Stderr;
+		
+		/// <summary>
+		///This is a warper of the event DataClntLib._DDataClntEvents.Yield which is defined in the com library DataClnt on Type Library.
+		///</summary>
+		public virtual extern event _DDataClntEvents_YieldEventHandler Yield;
+		
+		/// <summary>
+		///This is a warper of the event DataClntLib._DDataClntEvents.Timeout which is defined in the com library DataClnt on Type Library.
+		///</summary>
+		public virtual extern event _DDataClntEvents_TimeoutEventHandler Timeout;
+		
+		/// <summary>
+		///This is a warper of the event DataClntLib._DDataClntEvents.RasProgress which is defined in the com library DataClnt on Type Library.
+		///</summary>
+		public virtual extern event _DDataClntEvents_RasProgressEventHandler RasProgress;
 	}
 }
