@@ -165,10 +165,15 @@ namespace DataClntStubs
 			return Path.GetFullPath(name.StartsWith("/") ? Path.Combine(root, name.Substring(1)) : Path.Combine(cwd, name));
 		}
 
+		static bool Present(string path)
+		{
+			return File.Exists(path) || Directory.Exists(path);
+		}
+
 		string Existing(string name)
 		{
 			string path = Resolve(name);
-			if (!File.Exists(path) && !Directory.Exists(path))
+			if (!Present(path))
 				throw new Failure(NotFound, "not found: " + name);
 			return path;
 		}
@@ -199,7 +204,7 @@ namespace DataClntStubs
 			return Call(false, true, () =>
 			{
 				string path = Resolve(strFile);
-				if (Directory.Exists(path) || File.Exists(path))
+				if (Present(path))
 					throw new Failure(Exists, "exists: " + strFile);
 				Directory.CreateDirectory(path);
 				return true;
@@ -248,7 +253,7 @@ namespace DataClntStubs
 
 		public bool Exist(string strFile)
 		{
-			return Call(false, true, () => File.Exists(Resolve(strFile)) || Directory.Exists(Resolve(strFile)));
+			return Call(false, true, () => Present(Resolve(strFile)));
 		}
 
 		public string ListTree(string strDir)
