@@ -267,7 +267,8 @@ namespace DataClntStubs
 		}
 
 		/// <summary>
-		/// Sets field n, padding the buffer; returns the text as stored, a separator made a space.
+		/// Sets field n, padding the buffer; returns the text as stored, a separator or a line break
+		/// made a space, since either would split the record.
 		/// </summary>
 		string Set(Handle h, short nField, string value)
 		{
@@ -275,7 +276,7 @@ namespace DataClntStubs
 				throw new Failure(BadField, "no field " + nField);
 			while (h.Buffer.Count < nField)
 				h.Buffer.Add("");
-			return h.Buffer[nField - 1] = value.Replace(Separator, ' ');
+			return h.Buffer[nField - 1] = value.Replace(Separator, ' ').Replace('\r', ' ').Replace('\n', ' ');
 		}
 
 		bool SetText(short nFile, short nField, string value)

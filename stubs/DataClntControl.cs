@@ -12,7 +12,7 @@
 // - Writing through a handle opened "r" fails. Writes don't move a handle's position.
 // - Eof is set by any read that finds no record, a key that matches none included.
 // - There is one client, so no lock is ever waited for: OptionLock only succeeds.
-// - Start discards the command's output.
+// - A command's only input is PutPipe's file. Start discards the command's output.
 namespace DataClntStubs
 {
 	using System;
@@ -388,7 +388,8 @@ namespace DataClntStubs
 			canceled = false;
 			ConcurrentQueue<Action> pending = new ConcurrentQueue<Action>();
 			ProcessStartInfo info = Shell(command);
-			info.RedirectStandardInput = input != null;
+			// Always redirected: a command on the server never reads this program's console.
+			info.RedirectStandardInput = true;
 			info.RedirectStandardOutput = info.RedirectStandardError = true;
 			using (Process process = new Process { StartInfo = info })
 			{
@@ -406,9 +407,18 @@ namespace DataClntStubs
 				process.BeginErrorReadLine();
 				if (input != null)
 				{
-					process.StandardInput.Write(input);
-					process.StandardInput.Close();
+					try
+					{
+						process.StandardInput.Write(input);
+						process.StandardInput.Close();
+					}
+					catch (IOException)
+					{
+						// The command stopped reading before the end, as head does; it still ran.
+					}
 				}
+				else
+					process.StandardInput.Close();
 				Stopwatch clock = Stopwatch.StartNew();
 				busy = true;
 				try
@@ -493,7 +503,7 @@ namespace DataClntStubs
 		{
 			return Call(false, true, () =>
 			{
-				Process.Start(Shell("exec >/dev/null 2>&1; sleep " + nDelay + "; " + strCommand)).Dispose();
+				Process.Start(Shell("exec </dev/null >/dev/null 2>&1; sleep " + nDelay + "; " + strCommand)).Dispose();
 				return true;
 			});
 		}

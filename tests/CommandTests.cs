@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using Xunit;
 
 namespace AxDataClntLib.Tests
@@ -42,6 +43,11 @@ namespace AxDataClntLib.Tests
 			File.WriteAllText(input, "b\na\n");
 			Assert.True(ax.PutPipe("sort", input, ""));
 			Assert.Equal(new[] { "a", "b" }, output);
+			// More input than a pipe holds, to a command that stops reading at its first line.
+			File.WriteAllText(input, string.Concat(Enumerable.Repeat("line\n", 100000)));
+			output.Clear();
+			Assert.True(ax.PutPipe("head -1", input, ""));
+			Assert.Equal(new[] { "line" }, output);
 			Assert.True(ax.GetPipe("echo piped", input, ""));
 			Assert.Equal("piped\n", File.ReadAllText(input));
 			File.Delete(input);

@@ -19,10 +19,10 @@ namespace AxDataClntLib.Tests
 				Assert.True(ax.SetFloat(f, 3, price));
 				Assert.True(ax.WriteKey(f, key));
 			}
-			string name = "green\tfig";
+			string name = "green\tfig\nripe";
 			Assert.True(ax.ReadKey(f, "fig"));
 			Assert.True(ax.SetStr(f, 4, ref name));
-			Assert.Equal("green fig", name);
+			Assert.Equal("green fig ripe", name);
 			Assert.True(ax.Write(f));
 			Assert.Equal(3, ax.GetSize(f));
 
@@ -33,7 +33,7 @@ namespace AxDataClntLib.Tests
 			Assert.Equal("N", ax.GetType(f, 2));
 			Assert.Equal("A", ax.GetType(f, 1));
 			Assert.True(ax.Read(f));
-			Assert.Equal("green fig", ax.GetField(f, 4));
+			Assert.Equal("green fig ripe", ax.GetField(f, 4));
 			Assert.True(ax.Read(f));
 			Assert.Equal("pear", ax.GetStr(f, 1));
 			AssertFailed(ax.Read(f));
