@@ -159,48 +159,42 @@ namespace AxDataClntLib
 		{
 			if ((this.ocx == null)) 
 				throw new AxHost.InvalidActiveXStateException("Connect", AxHost.ActiveXInvokeKind.MethodInvoke);
-			short returnValue = ocx.Connect(strServer, strLogin, strPassword, nPort, strKey);
-			return returnValue;
+			return ocx.Connect(strServer, strLogin, strPassword, nPort, strKey);
 		}
 
 		public virtual bool Disconnect()
 		{
 			if ((this.ocx == null)) 
 				throw new AxHost.InvalidActiveXStateException("Disconnect", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool returnValue = ocx.Disconnect();
-			return returnValue;
+			return ocx.Disconnect();
 		}
 
 		public virtual string ErrorMessage()
 		{
 			if ((this.ocx == null)) 
 				throw new AxHost.InvalidActiveXStateException("ErrorMessage", AxHost.ActiveXInvokeKind.MethodInvoke);
-			string returnValue = ocx.ErrorMessage();
-			return returnValue;
+			return ocx.ErrorMessage();
 		}
 
 		public virtual short ErrorNumber()
 		{
 			if ((this.ocx == null)) 
 				throw new AxHost.InvalidActiveXStateException("ErrorNumber", AxHost.ActiveXInvokeKind.MethodInvoke);
-			short returnValue = ocx.ErrorNumber();
-			return returnValue;
+			return ocx.ErrorNumber();
 		}
 
 		public virtual bool IsConnected()
 		{
 			if ((this.ocx == null)) 
 				throw new AxHost.InvalidActiveXStateException("IsConnected", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool returnValue = ocx.IsConnected();
-			return returnValue;
+			return ocx.IsConnected();
 		}
 
 		public virtual bool IsSequential(short nFile)
 		{
 			if ((this.ocx == null)) 
 				throw new AxHost.InvalidActiveXStateException("IsSequential", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool returnValue = ocx.IsSequential(nFile);
-			return returnValue;
+			return ocx.IsSequential(nFile);
 		}
 
 		/// <summary>
@@ -211,8 +205,7 @@ namespace AxDataClntLib
 		{
 			if ((this.ocx == null)) 
 				throw new AxHost.InvalidActiveXStateException("OptionLock", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool returnValue = ocx.OptionLock(nSeconds);
-			return returnValue;
+			return ocx.OptionLock(nSeconds);
 		}
 
 		/// <summary>
@@ -223,8 +216,7 @@ namespace AxDataClntLib
 		{
 			if ((this.ocx == null)) 
 				throw new AxHost.InvalidActiveXStateException("Open", AxHost.ActiveXInvokeKind.MethodInvoke);
-			short returnValue = ocx.Open(strFileName, strFileMode);
-			return returnValue;
+			return ocx.Open(strFileName, strFileMode);
 		}
 
 		public virtual void OptionComma(short fComma)
@@ -234,49 +226,41 @@ namespace AxDataClntLib
 			// Returns nothing, so the control's outcome for this call can only be read through
 			// ErrorNumber or ErrorMessage.
 			ocx.OptionComma(fComma);
-			return;
 		}
 
 		public virtual bool Close(short nFile)
 		{
 			if ((this.ocx == null)) 
 				throw new AxHost.InvalidActiveXStateException("Close", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool returnValue = ocx.Close(nFile);
-			return returnValue;
+			return ocx.Close(nFile);
 		}
 
 		public virtual short GetSize(short nFile)
 		{
 			if ((this.ocx == null)) 
 				throw new AxHost.InvalidActiveXStateException("GetSize", AxHost.ActiveXInvokeKind.MethodInvoke);
-			short returnValue = ocx.GetSize(nFile);
-			return returnValue;
+			return ocx.GetSize(nFile);
 		}
 
 		public virtual string GetStr(short nFile, short nField)
 		{
 			if ((this.ocx == null)) 
 				throw new AxHost.InvalidActiveXStateException("GetStr", AxHost.ActiveXInvokeKind.MethodInvoke);
-			string returnValue = ocx.GetStr(nFile, nField);
-			return returnValue;
+			return ocx.GetStr(nFile, nField);
 		}
 
 		public virtual short GetInt(short nFile, short nField)
 		{
 			if ((this.ocx == null)) 
 				throw new AxHost.InvalidActiveXStateException("GetInt", AxHost.ActiveXInvokeKind.MethodInvoke);
-			short returnValue = ocx.GetInt(nFile, nField);
-			return returnValue;
+			return ocx.GetInt(nFile, nField);
 		}
 
 		public virtual double GetFloat(short nFile, short nField)
 		{
 			if ((this.ocx == null)) 
 				throw new AxHost.InvalidActiveXStateException("GetFloat", AxHost.ActiveXInvokeKind.MethodInvoke);
-			// The explicit double cast pins the public return type to double, whatever numeric
-			// type the interop call returns.
-			double returnValue = (double) ocx.GetFloat(nFile, nField);
-			return returnValue;
+			return ocx.GetFloat(nFile, nField);
 		}
 
 		/// <summary>
@@ -287,192 +271,168 @@ namespace AxDataClntLib
 		{
 			if ((this.ocx == null)) 
 				throw new AxHost.InvalidActiveXStateException("SetStr", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool returnValue = ocx.SetStr(nFile, nField, ref strValue);
-			return returnValue;
+			return ocx.SetStr(nFile, nField, ref strValue);
 		}
 
 		public virtual bool SetInt(short nFile, short nField, short nValue)
 		{
 			if ((this.ocx == null)) 
 				throw new AxHost.InvalidActiveXStateException("SetInt", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool returnValue = ocx.SetInt(nFile, nField, nValue);
-			return returnValue;
+			return ocx.SetInt(nFile, nField, nValue);
 		}
 
 		public virtual bool SetFloat(short nFile, short nField, double dblValue)
 		{
 			if ((this.ocx == null)) 
 				throw new AxHost.InvalidActiveXStateException("SetFloat", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool returnValue = ocx.SetFloat(nFile, nField, dblValue);
-			return returnValue;
+			return ocx.SetFloat(nFile, nField, dblValue);
 		}
 
 		public virtual bool Eof(short nFile)
 		{
 			if ((this.ocx == null)) 
 				throw new AxHost.InvalidActiveXStateException("Eof", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool returnValue = ocx.Eof(nFile);
-			return returnValue;
+			return ocx.Eof(nFile);
 		}
 
 		public virtual short LockedBy(short nFile)
 		{
 			if ((this.ocx == null)) 
 				throw new AxHost.InvalidActiveXStateException("LockedBy", AxHost.ActiveXInvokeKind.MethodInvoke);
-			short returnValue = ocx.LockedBy(nFile);
-			return returnValue;
+			return ocx.LockedBy(nFile);
 		}
 
 		public virtual bool Canceled()
 		{
 			if ((this.ocx == null)) 
 				throw new AxHost.InvalidActiveXStateException("Canceled", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool returnValue = ocx.Canceled();
-			return returnValue;
+			return ocx.Canceled();
 		}
 
 		public virtual bool Get(short nFile)
 		{
 			if ((this.ocx == null)) 
 				throw new AxHost.InvalidActiveXStateException("Get", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool returnValue = ocx.Get(nFile);
-			return returnValue;
+			return ocx.Get(nFile);
 		}
 
 		public virtual bool Input(short nFile)
 		{
 			if ((this.ocx == null)) 
 				throw new AxHost.InvalidActiveXStateException("Input", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool returnValue = ocx.Input(nFile);
-			return returnValue;
+			return ocx.Input(nFile);
 		}
 
 		public virtual bool Linput(short nFile)
 		{
 			if ((this.ocx == null)) 
 				throw new AxHost.InvalidActiveXStateException("Linput", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool returnValue = ocx.Linput(nFile);
-			return returnValue;
+			return ocx.Linput(nFile);
 		}
 
 		public virtual bool InputKey(short nFile, string strKey)
 		{
 			if ((this.ocx == null)) 
 				throw new AxHost.InvalidActiveXStateException("InputKey", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool returnValue = ocx.InputKey(nFile, strKey);
-			return returnValue;
+			return ocx.InputKey(nFile, strKey);
 		}
 
 		public virtual bool LinputKey(short nFile, string strKey)
 		{
 			if ((this.ocx == null)) 
 				throw new AxHost.InvalidActiveXStateException("LinputKey", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool returnValue = ocx.LinputKey(nFile, strKey);
-			return returnValue;
+			return ocx.LinputKey(nFile, strKey);
 		}
 
 		public virtual bool Read(short nFile)
 		{
 			if ((this.ocx == null)) 
 				throw new AxHost.InvalidActiveXStateException("Read", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool returnValue = ocx.Read(nFile);
-			return returnValue;
+			return ocx.Read(nFile);
 		}
 
 		public virtual bool ReadKey(short nFile, string strKey)
 		{
 			if ((this.ocx == null)) 
 				throw new AxHost.InvalidActiveXStateException("ReadKey", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool returnValue = ocx.ReadKey(nFile, strKey);
-			return returnValue;
+			return ocx.ReadKey(nFile, strKey);
 		}
 
 		public virtual bool ReadPrev(short nFile)
 		{
 			if ((this.ocx == null)) 
 				throw new AxHost.InvalidActiveXStateException("ReadPrev", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool returnValue = ocx.ReadPrev(nFile);
-			return returnValue;
+			return ocx.ReadPrev(nFile);
 		}
 
 		public virtual bool ReadNext(short nFile)
 		{
 			if ((this.ocx == null))
 				throw new AxHost.InvalidActiveXStateException("ReadNext", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool returnValue = ocx.ReadNext(nFile);
-			return returnValue;
+			return ocx.ReadNext(nFile);
 		}
 
 		public virtual bool ReadTop(short nFile)
 		{
 			if ((this.ocx == null)) 
 				throw new AxHost.InvalidActiveXStateException("ReadTop", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool returnValue = ocx.ReadTop(nFile);
-			return returnValue;
+			return ocx.ReadTop(nFile);
 		}
 
 		public virtual bool ReadEnd(short nFile)
 		{
 			if ((this.ocx == null)) 
 				throw new AxHost.InvalidActiveXStateException("ReadEnd", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool returnValue = ocx.ReadEnd(nFile);
-			return returnValue;
+			return ocx.ReadEnd(nFile);
 		}
 
 		public virtual bool Put(short nFile)
 		{
 			if ((this.ocx == null)) 
 				throw new AxHost.InvalidActiveXStateException("Put", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool returnValue = ocx.Put(nFile);
-			return returnValue;
+			return ocx.Put(nFile);
 		}
 
 		public virtual bool Print(short nFile)
 		{
 			if ((this.ocx == null)) 
 				throw new AxHost.InvalidActiveXStateException("Print", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool returnValue = ocx.Print(nFile);
-			return returnValue;
+			return ocx.Print(nFile);
 		}
 
 		public virtual bool PrintKey(short nFile, string strKey)
 		{
 			if ((this.ocx == null)) 
 				throw new AxHost.InvalidActiveXStateException("PrintKey", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool returnValue = ocx.PrintKey(nFile, strKey);
-			return returnValue;
+			return ocx.PrintKey(nFile, strKey);
 		}
 
 		public virtual bool Write(short nFile)
 		{
 			if ((this.ocx == null)) 
 				throw new AxHost.InvalidActiveXStateException("Write", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool returnValue = ocx.Write(nFile);
-			return returnValue;
+			return ocx.Write(nFile);
 		}
 
 		public virtual bool WriteKey(short nFile, string strKey)
 		{
 			if ((this.ocx == null)) 
 				throw new AxHost.InvalidActiveXStateException("WriteKey", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool returnValue = ocx.WriteKey(nFile, strKey);
-			return returnValue;
+			return ocx.WriteKey(nFile, strKey);
 		}
 
 		public virtual bool Delete(short nFile, string strKey)
 		{
 			if ((this.ocx == null)) 
 				throw new AxHost.InvalidActiveXStateException("Delete", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool returnValue = ocx.Delete(nFile, strKey);
-			return returnValue;
+			return ocx.Delete(nFile, strKey);
 		}
 
 		public virtual bool Unlock(short nFile)
 		{
 			if ((this.ocx == null)) 
 				throw new AxHost.InvalidActiveXStateException("Unlock", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool returnValue = ocx.Unlock(nFile);
-			return returnValue;
+			return ocx.Unlock(nFile);
 		}
 
 		/// <summary>
@@ -483,16 +443,14 @@ namespace AxDataClntLib
 		{
 			if ((this.ocx == null)) 
 				throw new AxHost.InvalidActiveXStateException("Systeme", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool returnValue = ocx.Systeme(strCommand);
-			return returnValue;
+			return ocx.Systeme(strCommand);
 		}
 
 		public virtual short ReturnCode()
 		{
 			if ((this.ocx == null)) 
 				throw new AxHost.InvalidActiveXStateException("ReturnCode", AxHost.ActiveXInvokeKind.MethodInvoke);
-			short returnValue = ocx.ReturnCode();
-			return returnValue;
+			return ocx.ReturnCode();
 		}
 
 		/// <summary>
@@ -503,32 +461,28 @@ namespace AxDataClntLib
 		{
 			if ((this.ocx == null)) 
 				throw new AxHost.InvalidActiveXStateException("PutFile", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool returnValue = ocx.PutFile(strClientFile, strServerFile, strOption);
-			return returnValue;
+			return ocx.PutFile(strClientFile, strServerFile, strOption);
 		}
 
 		public virtual bool GetFile(string strServerFile, string strClientFile, string strOption)
 		{
 			if ((this.ocx == null)) 
 				throw new AxHost.InvalidActiveXStateException("GetFile", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool returnValue = ocx.GetFile(strServerFile, strClientFile, strOption);
-			return returnValue;
+			return ocx.GetFile(strServerFile, strClientFile, strOption);
 		}
 
 		public virtual bool PrintLine(short nFile)
 		{
 			if ((this.ocx == null)) 
 				throw new AxHost.InvalidActiveXStateException("PrintLine", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool returnValue = ocx.PrintLine(nFile);
-			return returnValue;
+			return ocx.PrintLine(nFile);
 		}
 
 		public virtual string SysEnv(short nCode, string strValue)
 		{
 			if ((this.ocx == null)) 
 				throw new AxHost.InvalidActiveXStateException("SysEnv", AxHost.ActiveXInvokeKind.MethodInvoke);
-			string returnValue = ocx.SysEnv(nCode, strValue);
-			return returnValue;
+			return ocx.SysEnv(nCode, strValue);
 		}
 
 		public virtual void OptionDelay(short nSeconds)
@@ -538,15 +492,13 @@ namespace AxDataClntLib
 			// Like OptionComma, this returns nothing, so any failure can only be read through
 			// ErrorNumber or ErrorMessage.
 			ocx.OptionDelay(nSeconds);
-			return;
 		}
 
 		public virtual bool Cancel()
 		{
 			if ((this.ocx == null)) 
 				throw new AxHost.InvalidActiveXStateException("Cancel", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool returnValue = ocx.Cancel();
-			return returnValue;
+			return ocx.Cancel();
 		}
 
 		/// <summary>
@@ -556,8 +508,7 @@ namespace AxDataClntLib
 		{
 			if ((this.ocx == null)) 
 				throw new AxHost.InvalidActiveXStateException("Start", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool returnValue = ocx.Start(strCommand, nDelay);
-			return returnValue;
+			return ocx.Start(strCommand, nDelay);
 		}
 
 		/// <summary>
@@ -568,8 +519,7 @@ namespace AxDataClntLib
 		{
 			if ((this.ocx == null)) 
 				throw new AxHost.InvalidActiveXStateException("GetType", AxHost.ActiveXInvokeKind.MethodInvoke);
-			string returnValue = ocx.GetType(nFile, nField);
-			return returnValue;
+			return ocx.GetType(nFile, nField);
 		}
 
 		public virtual void ClearRecord(short nFile)
@@ -578,7 +528,6 @@ namespace AxDataClntLib
 				throw new AxHost.InvalidActiveXStateException("ClearRecord", AxHost.ActiveXInvokeKind.MethodInvoke);
 			// Returns nothing. A failure can only be read through ErrorNumber or ErrorMessage.
 			ocx.ClearRecord(nFile);
-			return;
 		}
 
 		/// <summary>
@@ -589,16 +538,14 @@ namespace AxDataClntLib
 		{
 			if ((this.ocx == null)) 
 				throw new AxHost.InvalidActiveXStateException("Fcntl", AxHost.ActiveXInvokeKind.MethodInvoke);
-			int returnValue = ocx.Fcntl(nFile, nType, lValue);
-			return returnValue;
+			return ocx.Fcntl(nFile, nType, lValue);
 		}
 
 		public virtual bool UserDef(string strCmd)
 		{
 			if ((this.ocx == null)) 
 				throw new AxHost.InvalidActiveXStateException("UserDef", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool returnValue = ocx.UserDef(strCmd);
-			return returnValue;
+			return ocx.UserDef(strCmd);
 		}
 
 		/// <summary>
@@ -609,72 +556,63 @@ namespace AxDataClntLib
 		{
 			if ((this.ocx == null)) 
 				throw new AxHost.InvalidActiveXStateException("DateTime", AxHost.ActiveXInvokeKind.MethodInvoke);
-			string returnValue = ocx.DateTime(strCode);
-			return returnValue;
+			return ocx.DateTime(strCode);
 		}
 
 		public virtual string ClientAddress()
 		{
 			if ((this.ocx == null)) 
 				throw new AxHost.InvalidActiveXStateException("ClientAddress", AxHost.ActiveXInvokeKind.MethodInvoke);
-			string returnValue = ocx.ClientAddress();
-			return returnValue;
+			return ocx.ClientAddress();
 		}
 
 		public virtual bool ChDir(string strDir)
 		{
 			if ((this.ocx == null)) 
 				throw new AxHost.InvalidActiveXStateException("ChDir", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool returnValue = ocx.ChDir(strDir);
-			return returnValue;
+			return ocx.ChDir(strDir);
 		}
 
 		public virtual bool MkDir(string strFile)
 		{
 			if ((this.ocx == null)) 
 				throw new AxHost.InvalidActiveXStateException("MkDir", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool returnValue = ocx.MkDir(strFile);
-			return returnValue;
+			return ocx.MkDir(strFile);
 		}
 
 		public virtual bool RmDir(string strDir)
 		{
 			if ((this.ocx == null)) 
 				throw new AxHost.InvalidActiveXStateException("RmDir", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool returnValue = ocx.RmDir(strDir);
-			return returnValue;
+			return ocx.RmDir(strDir);
 		}
 
 		public virtual bool Clear(string strFile)
 		{
 			if ((this.ocx == null)) 
 				throw new AxHost.InvalidActiveXStateException("Clear", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool returnValue = ocx.Clear(strFile);
-			return returnValue;
+			return ocx.Clear(strFile);
 		}
 
 		public virtual bool Erase(string strFile)
 		{
 			if ((this.ocx == null)) 
 				throw new AxHost.InvalidActiveXStateException("Erase", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool returnValue = ocx.Erase(strFile);
-			return returnValue;
+			return ocx.Erase(strFile);
 		}
 
 		public virtual bool Rename(string strOld, string strNew)
 		{
 			if ((this.ocx == null)) 
 				throw new AxHost.InvalidActiveXStateException("Rename", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool returnValue = ocx.Rename(strOld, strNew);
-			return returnValue;
+			return ocx.Rename(strOld, strNew);
 		}
 
 		public virtual bool Attach(string strLog, string strPhy, string strOpt)
 		{
 			if ((this.ocx == null)) 
 				throw new AxHost.InvalidActiveXStateException("Attach", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool returnValue = ocx.Attach(strLog, strPhy, strOpt);
-			return returnValue;
+			return ocx.Attach(strLog, strPhy, strOpt);
 		}
 
 		/// <summary>
@@ -684,16 +622,14 @@ namespace AxDataClntLib
 		{
 			if ((this.ocx == null)) 
 				throw new AxHost.InvalidActiveXStateException("RasConnect", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool returnValue = ocx.RasConnect(strEntry, strPhone, strUser, strPasswd);
-			return returnValue;
+			return ocx.RasConnect(strEntry, strPhone, strUser, strPasswd);
 		}
 
 		public virtual bool RasDisconnect(string strEntry)
 		{
 			if ((this.ocx == null)) 
 				throw new AxHost.InvalidActiveXStateException("RasDisconnect", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool returnValue = ocx.RasDisconnect(strEntry);
-			return returnValue;
+			return ocx.RasDisconnect(strEntry);
 		}
 
 		/// <summary>
@@ -704,40 +640,35 @@ namespace AxDataClntLib
 		{
 			if ((this.ocx == null)) 
 				throw new AxHost.InvalidActiveXStateException("Create", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool returnValue = ocx.Create(pszFile, pszOrg, lSize, lRlen, nKLen);
-			return returnValue;
+			return ocx.Create(pszFile, pszOrg, lSize, lRlen, nKLen);
 		}
 
 		public virtual bool SetField(short nFile, short nField, string strValue)
 		{
 			if ((this.ocx == null)) 
 				throw new AxHost.InvalidActiveXStateException("SetField", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool returnValue = ocx.SetField(nFile, nField, strValue);
-			return returnValue;
+			return ocx.SetField(nFile, nField, strValue);
 		}
 
 		public virtual string GetField(short nFile, short nField)
 		{
 			if ((this.ocx == null)) 
 				throw new AxHost.InvalidActiveXStateException("GetField", AxHost.ActiveXInvokeKind.MethodInvoke);
-			string returnValue = ocx.GetField(nFile, nField);
-			return returnValue;
+			return ocx.GetField(nFile, nField);
 		}
 
 		public virtual bool SetLong(short nFile, short nField, int lValue)
 		{
 			if ((this.ocx == null)) 
 				throw new AxHost.InvalidActiveXStateException("SetLong", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool returnValue = ocx.SetLong(nFile, nField, lValue);
-			return returnValue;
+			return ocx.SetLong(nFile, nField, lValue);
 		}
 
 		public virtual bool Exist(string strFile)
 		{
 			if ((this.ocx == null)) 
 				throw new AxHost.InvalidActiveXStateException("Exist", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool returnValue = ocx.Exist(strFile);
-			return returnValue;
+			return ocx.Exist(strFile);
 		}
 
 		/// <summary>
@@ -748,48 +679,42 @@ namespace AxDataClntLib
 		{
 			if ((this.ocx == null)) 
 				throw new AxHost.InvalidActiveXStateException("DeleteBKey", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool returnValue = ocx.DeleteBKey(nFile, ref strKey);
-			return returnValue;
+			return ocx.DeleteBKey(nFile, ref strKey);
 		}
 
 		public virtual bool InputBKey(short nFile, ref string strKey)
 		{
 			if ((this.ocx == null)) 
 				throw new AxHost.InvalidActiveXStateException("InputBKey", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool returnValue = ocx.InputBKey(nFile, ref strKey);
-			return returnValue;
+			return ocx.InputBKey(nFile, ref strKey);
 		}
 
 		public virtual bool LinputBKey(short nFile, ref string strKey)
 		{
 			if ((this.ocx == null)) 
 				throw new AxHost.InvalidActiveXStateException("LinputBKey", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool returnValue = ocx.LinputBKey(nFile, ref strKey);
-			return returnValue;
+			return ocx.LinputBKey(nFile, ref strKey);
 		}
 
 		public virtual bool PrintBKey(short nFile, ref string strKey)
 		{
 			if ((this.ocx == null)) 
 				throw new AxHost.InvalidActiveXStateException("PrintBKey", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool returnValue = ocx.PrintBKey(nFile, ref strKey);
-			return returnValue;
+			return ocx.PrintBKey(nFile, ref strKey);
 		}
 
 		public virtual bool ReadBKey(short nFile, ref string strKey)
 		{
 			if ((this.ocx == null)) 
 				throw new AxHost.InvalidActiveXStateException("ReadBKey", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool returnValue = ocx.ReadBKey(nFile, ref strKey);
-			return returnValue;
+			return ocx.ReadBKey(nFile, ref strKey);
 		}
 
 		public virtual bool WriteBKey(short nFile, ref string strKey)
 		{
 			if ((this.ocx == null)) 
 				throw new AxHost.InvalidActiveXStateException("WriteBKey", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool returnValue = ocx.WriteBKey(nFile, ref strKey);
-			return returnValue;
+			return ocx.WriteBKey(nFile, ref strKey);
 		}
 
 		/// <summary>
@@ -800,40 +725,35 @@ namespace AxDataClntLib
 		{
 			if ((this.ocx == null)) 
 				throw new AxHost.InvalidActiveXStateException("Binary", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool returnValue = ocx.Binary(nFile, nField, fBinary);
-			return returnValue;
+			return ocx.Binary(nFile, nField, fBinary);
 		}
 
 		public virtual bool LogOn(string strLogin, string strPassword)
 		{
 			if ((this.ocx == null)) 
 				throw new AxHost.InvalidActiveXStateException("LogOn", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool returnValue = ocx.LogOn(strLogin, strPassword);
-			return returnValue;
+			return ocx.LogOn(strLogin, strPassword);
 		}
 
 		public virtual string ClientVersion()
 		{
 			if ((this.ocx == null)) 
 				throw new AxHost.InvalidActiveXStateException("ClientVersion", AxHost.ActiveXInvokeKind.MethodInvoke);
-			string returnValue = ocx.ClientVersion();
-			return returnValue;
+			return ocx.ClientVersion();
 		}
 
 		public virtual bool CloseAll()
 		{
 			if ((this.ocx == null)) 
 				throw new AxHost.InvalidActiveXStateException("CloseAll", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool returnValue = ocx.CloseAll();
-			return returnValue;
+			return ocx.CloseAll();
 		}
 
 		public virtual string ListTree(string strDir)
 		{
 			if ((this.ocx == null)) 
 				throw new AxHost.InvalidActiveXStateException("ListTree", AxHost.ActiveXInvokeKind.MethodInvoke);
-			string returnValue = ocx.ListTree(strDir);
-			return returnValue;
+			return ocx.ListTree(strDir);
 		}
 
 		/// <summary>
@@ -844,32 +764,28 @@ namespace AxDataClntLib
 		{
 			if ((this.ocx == null)) 
 				throw new AxHost.InvalidActiveXStateException("GetFtime", AxHost.ActiveXInvokeKind.MethodInvoke);
-			uint returnValue = ocx.GetFtime(strFile);
-			return returnValue;
+			return ocx.GetFtime(strFile);
 		}
 
 		public virtual bool SetFtime(string strFile, uint ulModTime)
 		{
 			if ((this.ocx == null)) 
 				throw new AxHost.InvalidActiveXStateException("SetFtime", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool returnValue = ocx.SetFtime(strFile, ulModTime);
-			return returnValue;
+			return ocx.SetFtime(strFile, ulModTime);
 		}
 
 		public virtual bool GetPipe(string strCommand, string strWinFile, string strOptions)
 		{
 			if ((this.ocx == null)) 
 				throw new AxHost.InvalidActiveXStateException("GetPipe", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool returnValue = ocx.GetPipe(strCommand, strWinFile, strOptions);
-			return returnValue;
+			return ocx.GetPipe(strCommand, strWinFile, strOptions);
 		}
 
 		public virtual bool PutPipe(string strCommand, string strWinFile, string strOptions)
 		{
 			if ((this.ocx == null)) 
 				throw new AxHost.InvalidActiveXStateException("PutPipe", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool returnValue = ocx.PutPipe(strCommand, strWinFile, strOptions);
-			return returnValue;
+			return ocx.PutPipe(strCommand, strWinFile, strOptions);
 		}
 
 		/// <summary>
@@ -879,24 +795,21 @@ namespace AxDataClntLib
 		{
 			if ((this.ocx == null)) 
 				throw new AxHost.InvalidActiveXStateException("PipeOpen", AxHost.ActiveXInvokeKind.MethodInvoke);
-			short returnValue = ocx.PipeOpen(strCommand, strFileMode);
-			return returnValue;
+			return ocx.PipeOpen(strCommand, strFileMode);
 		}
 
 		public virtual bool PipeInput(short nFile)
 		{
 			if ((this.ocx == null)) 
 				throw new AxHost.InvalidActiveXStateException("PipeInput", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool returnValue = ocx.PipeInput(nFile);
-			return returnValue;
+			return ocx.PipeInput(nFile);
 		}
 
 		public virtual bool CompressAll(string strExtensions)
 		{
 			if ((this.ocx == null)) 
 				throw new AxHost.InvalidActiveXStateException("CompressAll", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool returnValue = ocx.CompressAll(strExtensions);
-			return returnValue;
+			return ocx.CompressAll(strExtensions);
 		}
 	}
 
