@@ -19,60 +19,38 @@ namespace AxDataClntLib {
     }
 
     public virtual void BeginTransfer(ulong lLength) {
-      _DDataClntEvents_BeginTransferEvent e =
-	new _DDataClntEvents_BeginTransferEvent(lLength);
       // The sender is the parent control, not this sink, so host handlers see the control that
       // raised it.
-      parent.RaiseOnBeginTransfer(parent, e);
-      return;
+      parent.RaiseOnBeginTransfer(parent, new _DDataClntEvents_BeginTransferEvent(lLength));
     }
 
     public virtual void ProgressTransfer(int lProgressLength) {
-      _DDataClntEvents_ProgressTransferEvent e =
-	new _DDataClntEvents_ProgressTransferEvent(lProgressLength);
-      parent.RaiseOnProgressTransfer(parent, e);
-      return;
+      parent.RaiseOnProgressTransfer(parent, new _DDataClntEvents_ProgressTransferEvent(lProgressLength));
     }
 
     public virtual void EndTransfer(short fSuccess) {
-      _DDataClntEvents_EndTransferEvent e =
-	new _DDataClntEvents_EndTransferEvent(fSuccess);
-      parent.RaiseOnEndTransfer(parent, e);
-      return;
+      parent.RaiseOnEndTransfer(parent, new _DDataClntEvents_EndTransferEvent(fSuccess));
     }
     
     public virtual void Stdout(string strMessage) {
-      _DDataClntEvents_StdoutEvent e =
-	new _DDataClntEvents_StdoutEvent(strMessage);
-      parent.RaiseOnStdout(parent, e);
-      return;
+      parent.RaiseOnStdout(parent, new _DDataClntEvents_StdoutEvent(strMessage));
     }
 
     public virtual void Stderr(string strMessage) {
-      _DDataClntEvents_StderrEvent e =
-	new _DDataClntEvents_StderrEvent(strMessage);
-      parent.RaiseOnStderr(parent, e);
-      return;
+      parent.RaiseOnStderr(parent, new _DDataClntEvents_StderrEvent(strMessage));
     }
 
     public virtual void Yield() {
       // Yield and Timeout carry no data, so plain EventArgs are passed.
-      EventArgs e = new EventArgs();
-      parent.RaiseOnYield(parent, e);
-      return;
+      parent.RaiseOnYield(parent, new EventArgs());
     }
 
     public virtual void Timeout() {
-      EventArgs e = new EventArgs();
-      parent.RaiseOnTimeout(parent, e);
-      return;
+      parent.RaiseOnTimeout(parent, new EventArgs());
     }
 
     public virtual void RasProgress(string strMsg) {
-      _DDataClntEvents_RasProgressEvent e =
-	new _DDataClntEvents_RasProgressEvent(strMsg);
-      parent.RaiseOnRasProgress(parent, e);
-      return;
+      parent.RaiseOnRasProgress(parent, new _DDataClntEvents_RasProgressEvent(strMsg));
     }
   }
 }
