@@ -10,8 +10,8 @@ namespace DataClntLib
 	[ComImport]
 	[ComSourceInterfaces("DataClntLib._DDataClntEvents\0\0")]
 	[Guid("AF7B9905-5BCA-11D2-8E26-0800170925D8")]
-	[ClassInterface((short) 0)]
-	[TypeLibType((short) 34)]
+	[ClassInterface(ClassInterfaceType.None)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl)]
 	public class DataClntClass : _DDataClnt, DataClnt, _DDataClntEvents_Event
 	{
 		/// <summary>

@@ -22,13 +22,11 @@ namespace DataClntLib {
         /// </summary>
         private void Init() {
             IConnectionPoint pCP = null;
-            // IID of the outgoing event interface. The bytes follow the Guid(byte[]) layout, so
-            // they must not be reordered.
-            Guid g = new Guid(new byte[] { 4, 0x99, 0x7b, 0xaf, 0xca, 0x5b, 210, 0x11, 0x8e, 0x26, 8, 0, 0x17, 9, 0x25, 0xd8 });
+            Guid g = typeof(_DDataClntEvents).GUID;
             // A failing HRESULT surfaces through interop as an exception, so Init leaves the sink
             // list unset and the add that called it adds nothing.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
-            this.m_ConnectionPoint = (IConnectionPoint) pCP;
+            this.m_ConnectionPoint = pCP;
             // Any earlier list is dropped here. Init runs only while m_ConnectionPoint is null,
             // when the list is already null too.
             this.m_aEventSinkHelpers = new ArrayList();
@@ -76,7 +74,7 @@ namespace DataClntLib {
                             _DDataClntEvents_SinkHelper helper = (_DDataClntEvents_SinkHelper) this.m_aEventSinkHelpers[index];
                             // Delegate equality means the same method on the same target. Only the
                             // first match is removed, so a handler added twice needs two removes.
-                            if ((helper.m_BeginTransferDelegate != null) && ((Delegate) helper.m_BeginTransferDelegate).Equals(handler)) {
+                            if ((helper.m_BeginTransferDelegate != null) && helper.m_BeginTransferDelegate.Equals(handler)) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 // Count 1 means this was the last helper of any event type. The
@@ -134,7 +132,7 @@ namespace DataClntLib {
                     if (0 < count) {
                         while (true) {
                             _DDataClntEvents_SinkHelper helper = (_DDataClntEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-                            if ((helper.m_ProgressTransferDelegate != null) && ((Delegate) helper.m_ProgressTransferDelegate).Equals(handler)) {
+                            if ((helper.m_ProgressTransferDelegate != null) && helper.m_ProgressTransferDelegate.Equals(handler)) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if (1 >= count) {
@@ -182,7 +180,7 @@ namespace DataClntLib {
                     if (0 < count) {
                         while (true) {
                             _DDataClntEvents_SinkHelper helper = (_DDataClntEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-                            if ((helper.m_EndTransferDelegate != null) && ((Delegate) helper.m_EndTransferDelegate).Equals(handler)) {
+                            if ((helper.m_EndTransferDelegate != null) && helper.m_EndTransferDelegate.Equals(handler)) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if (1 >= count) {
@@ -230,7 +228,7 @@ namespace DataClntLib {
                     if (0 < count) {
                         while (true) {
                             _DDataClntEvents_SinkHelper helper = (_DDataClntEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-                            if ((helper.m_StdoutDelegate != null) && ((Delegate) helper.m_StdoutDelegate).Equals(handler)) {
+                            if ((helper.m_StdoutDelegate != null) && helper.m_StdoutDelegate.Equals(handler)) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if (1 >= count) {
@@ -278,7 +276,7 @@ namespace DataClntLib {
                     if (0 < count) {
                         while (true) {
                             _DDataClntEvents_SinkHelper helper = (_DDataClntEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-                            if ((helper.m_StderrDelegate != null) && ((Delegate) helper.m_StderrDelegate).Equals(handler)) {
+                            if ((helper.m_StderrDelegate != null) && helper.m_StderrDelegate.Equals(handler)) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if (1 >= count) {
@@ -326,7 +324,7 @@ namespace DataClntLib {
                     if (0 < count) {
                         while (true) {
                             _DDataClntEvents_SinkHelper helper = (_DDataClntEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-                            if ((helper.m_YieldDelegate != null) && ((Delegate) helper.m_YieldDelegate).Equals(handler)) {
+                            if ((helper.m_YieldDelegate != null) && helper.m_YieldDelegate.Equals(handler)) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if (1 >= count) {
@@ -374,7 +372,7 @@ namespace DataClntLib {
                     if (0 < count) {
                         while (true) {
                             _DDataClntEvents_SinkHelper helper = (_DDataClntEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-                            if ((helper.m_TimeoutDelegate != null) && ((Delegate) helper.m_TimeoutDelegate).Equals(handler)) {
+                            if ((helper.m_TimeoutDelegate != null) && helper.m_TimeoutDelegate.Equals(handler)) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if (1 >= count) {
@@ -422,7 +420,7 @@ namespace DataClntLib {
                     if (0 < count) {
                         while (true) {
                             _DDataClntEvents_SinkHelper helper = (_DDataClntEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-                            if ((helper.m_RasProgressDelegate != null) && ((Delegate) helper.m_RasProgressDelegate).Equals(handler)) {
+                            if ((helper.m_RasProgressDelegate != null) && helper.m_RasProgressDelegate.Equals(handler)) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if (1 >= count) {
