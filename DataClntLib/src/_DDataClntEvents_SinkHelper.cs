@@ -28,35 +28,35 @@ namespace DataClntLib {
         /// <summary>
         /// The ulong argument is passed through unchanged; no range or unit is assumed here.
         /// </summary>
-        public void BeginTransfer(ulong a) {
+        public void BeginTransfer(ulong lLength) {
             // Checked on every call because each delegate stays null until someone subscribes to
             // that event, and invoking null would throw back into the COM caller.
             if ((this.m_BeginTransferDelegate != null)) {
-                this.m_BeginTransferDelegate(a);
+                this.m_BeginTransferDelegate(lLength);
             }
         }
         
-        public void ProgressTransfer(int a) {
+        public void ProgressTransfer(int lProgressLength) {
             if ((this.m_ProgressTransferDelegate != null)) {
-                this.m_ProgressTransferDelegate(a);
+                this.m_ProgressTransferDelegate(lProgressLength);
             }
         }
         
-        public void EndTransfer(short a) {
+        public void EndTransfer(short fSuccess) {
             if ((this.m_EndTransferDelegate != null)) {
-                this.m_EndTransferDelegate(a);
+                this.m_EndTransferDelegate(fSuccess);
             }
         }
         
-        public void Stdout(string a) {
+        public void Stdout(string strMessage) {
             if ((this.m_StdoutDelegate != null)) {
-                this.m_StdoutDelegate(a);
+                this.m_StdoutDelegate(strMessage);
             }
         }
         
-        public void Stderr(string a) {
+        public void Stderr(string strMessage) {
             if ((this.m_StderrDelegate != null)) {
-                this.m_StderrDelegate(a);
+                this.m_StderrDelegate(strMessage);
             }
         }
         
@@ -72,9 +72,9 @@ namespace DataClntLib {
             }
         }
         
-        public void RasProgress(string a) {
+        public void RasProgress(string strMsg) {
             if ((this.m_RasProgressDelegate != null)) {
-                this.m_RasProgressDelegate(a);
+                this.m_RasProgressDelegate(strMsg);
             }
         }
         /// <summary>
